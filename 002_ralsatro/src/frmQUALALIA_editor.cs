@@ -696,7 +696,7 @@ namespace ralsatro
         private System.Windows.Forms.GroupBox grpControls;
         private System.Windows.Forms.PictureBox picLogo;
         private System.Windows.Forms.Label lblInfo;
-        private System.Windows.Forms.Button btnUpdateFirmwareVersion;
+        private System.Windows.Forms.Button btnUpdateFirmware;
         private System.Windows.Forms.Button btnLoadFromHardware;
         private System.Windows.Forms.Button btnSaveToHardware;
         private System.Windows.Forms.Button btnSaveToComputer;
@@ -807,7 +807,8 @@ namespace ralsatro
         /// Clicking a LinkLabel only raises LinkClicked and opens nothing by itself. Whatever the
         /// link leads to has to be started from a handler for that event.
         /// </summary>
-        private System.Windows.Forms.LinkLabel linkLatestFirmwareVersion;
+        private System.Windows.Forms.LinkLabel linkLatestFirmware;
+        private System.Windows.Forms.TextBox textBox1;
 		
 		/// <summary>
 		/// Being static, this field is shared by every instance of frmQUALALIA_editor. Assigning it from
