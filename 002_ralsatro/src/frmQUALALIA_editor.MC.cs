@@ -17,7 +17,7 @@ namespace ralsatro
                 GlobalClass.Checksum = Convert.ToInt16(((Button)sender).Tag);
 
                 // The next start reads the model back from here (see the constructor).
-                StreamWriter sw = new StreamWriter("bin\\hardware.bin", false, Encoding.Default);
+                StreamWriter sw = new StreamWriter("bin\\hardware.bin", false, Encoding.ASCII);
                 sw.Write(GlobalClass.Checksum.ToString());
                 sw.Close();
 
