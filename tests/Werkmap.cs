@@ -22,6 +22,7 @@ namespace ralsatro.Tests
             Directory.CreateDirectory(Path.Combine(Map, "bin"));
             File.WriteAllText(Pad("default.hex"), HexBeeld.Schrijf(beeld ?? HexBeeld.Fabriek()));
             File.WriteAllText(Pad("hardware.bin"), model);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin", "avrdude.exe"), Pad("avrdude.exe"));
             Directory.SetCurrentDirectory(Map);
         }
 
