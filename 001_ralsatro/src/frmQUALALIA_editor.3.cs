@@ -353,7 +353,7 @@ namespace ralsatro {
             this.btnNotAvailable.BackColor = System.Drawing.Color.Black;
             this.btnNotAvailable.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.btnNotAvailable.ForeColor = System.Drawing.Color.FromArgb(255, 204, 0);
-            this.btnNotAvailable.Location = new System.Drawing.Point(107, 468);
+            this.btnNotAvailable.Location = new System.Drawing.Point(107, 270);
             this.btnNotAvailable.Name = "btnNotAvailable";
             this.btnNotAvailable.Size = new System.Drawing.Size(737, 103);
             this.btnNotAvailable.TabIndex = 74;
