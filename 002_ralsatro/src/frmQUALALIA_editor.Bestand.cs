@@ -81,14 +81,20 @@ namespace ralsatro
 
         private void bewaarBestand(string bestand)
         {
+            schrijfData(bestand);
+            fileName = bestand;
+            lblInfo.Text = Path.GetFileName(bestand);
+        }
+
+        // Writes the form's settings (maakData) to a file, as save to computer and send to MC
+        // hardware both do.
+        private void schrijfData(string bestand)
+        {
             string hex = maakData();
             StreamWriter sw = new StreamWriter(bestand, false, Encoding.ASCII);
             sw.Write(hex);
             sw.Close();
-
             data = hex;
-            fileName = bestand;
-            lblInfo.Text = Path.GetFileName(bestand);
         }
 
         private Control zoek(string naam)
