@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,8 +18,14 @@ namespace ralsatro.Tests
                 frmQUALALIA_editor form = map.Open();
                 form.C<NumericUpDown>("numCC1Btn03").Value = 77;
                 form.C<TextBox>("txtNameBtn03").Text = "Chorus";
+                // Closed while avrdude prints, the window stays until avrdude is done.
+                Label info = form.C<Label>("lblInfo");
+                EventHandler sluit = null;
+                sluit = delegate { info.TextChanged -= sluit; form.Close(); };
+                info.TextChanged += sluit;
                 form.C<Button>("btnSaveToHardware").PerformClick();
-                Assert.Equal("done", form.C<Label>("lblInfo").Text);
+                Assert.False(form.IsDisposed);
+                Assert.Equal("done", info.Text);
 
                 form.C<NumericUpDown>("numCC1Btn03").Value = 5;
                 form.C<TextBox>("txtNameBtn03").Text = "Other";
