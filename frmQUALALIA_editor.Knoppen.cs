@@ -70,7 +70,7 @@ namespace ralsatro
         {
             Button btn = sender as Button;
             btn.BackColor = colGeel;
-            btn.ForeColor = colWit;
+            btn.ForeColor = colZwart;
         }
 
         private void btn_MouseLeave(object sender, EventArgs e)

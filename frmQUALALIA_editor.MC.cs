@@ -48,7 +48,7 @@ namespace ralsatro
                 if (Convert.ToInt16(btn.Tag) == GlobalClass.Checksum)
                 {
                     btn.BackColor = colGeel;
-                    btn.ForeColor = colWit;
+                    btn.ForeColor = colZwart;
                 }
                 else
                 {

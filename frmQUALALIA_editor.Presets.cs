@@ -50,11 +50,11 @@ namespace ralsatro
             }
 
             btn32x16Presets.BackColor = (GlobalClass.LengtePresets == 16) ? colGeel : Color.Black;
-            btn32x16Presets.ForeColor = (GlobalClass.LengtePresets == 16) ? colWit : Color.White;
+            btn32x16Presets.ForeColor = (GlobalClass.LengtePresets == 16) ? colZwart : Color.White;
             btn46x10Presets.BackColor = (GlobalClass.LengtePresets == 10) ? colGeel : Color.Black;
-            btn46x10Presets.ForeColor = (GlobalClass.LengtePresets == 10) ? colWit : Color.White;
+            btn46x10Presets.ForeColor = (GlobalClass.LengtePresets == 10) ? colZwart : Color.White;
             btn64x8Presets.BackColor = (GlobalClass.LengtePresets == 8) ? colGeel : Color.Black;
-            btn64x8Presets.ForeColor = (GlobalClass.LengtePresets == 8) ? colWit : Color.White;
+            btn64x8Presets.ForeColor = (GlobalClass.LengtePresets == 8) ? colZwart : Color.White;
         }
 
         private void btnImport_Click(object sender, EventArgs e)

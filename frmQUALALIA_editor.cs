@@ -18,8 +18,8 @@ namespace ralsatro
         private string dataCCCustom = "";
 
         private Color colDonkergrijs = ColorTranslator.FromHtml("#333");
-        private Color colWit = ColorTranslator.FromHtml("#000");
-        private Color colZwart = ColorTranslator.FromHtml("#fff");
+        private Color colZwart = ColorTranslator.FromHtml("#000");
+        private Color colWit = ColorTranslator.FromHtml("#fff");
         private Color colGeel = ColorTranslator.FromHtml("#fc0");
         private Color colBlauw = ColorTranslator.FromHtml("#036");
 
