@@ -55,7 +55,7 @@ namespace ralsatro
                 // Paths are relative to the working directory. The ANSI code page is used unless a
                 // byte order mark says otherwise.
                 StreamReader sr = new StreamReader("bin\\default.hex", Encoding.Default, true);
-                data = sr.ReadToEnd().ToString();
+                data = sr.ReadToEnd();
                 sr.Close();
 
                 loadData();
@@ -64,7 +64,7 @@ namespace ralsatro
                 // default.hex and changeMC runs again with it. The file must hold decimal digits,
                 // and surrounding white space is ignored.
                 StreamReader sr2 = new StreamReader("bin\\hardware.bin", Encoding.Default, true);
-                GlobalClass.Checksum = Convert.ToInt16(sr2.ReadToEnd().ToString().Trim());
+                GlobalClass.Checksum = Convert.ToInt16(sr2.ReadToEnd().Trim());
                 sr2.Close();
 
                 changeMC();
@@ -307,8 +307,7 @@ namespace ralsatro
                 // which sets bits 7, 5 and 3.
                 while (x > 0)
                 {
-                    Int32 a = x % 2;
-                    binair[i++] = a;
+                    binair[i++] = x % 2;
                     x = x / 2;
                 }
 
@@ -321,12 +320,10 @@ namespace ralsatro
 
                 if (GlobalClass.LengtePresets == 16)
                 {
-                    foreach (TextBox ctrl in pnlTeksten.Controls.OfType<TextBox>())
+                    foreach (TextBox currentTB in pnlTeksten.Controls.OfType<TextBox>())
                     {
-                        var currentTB = ctrl;
                         // Text box names are the bare preset numbers given in vulTabPresets, so
-                        // Name minus one is the zero-based preset index. An empty trim list makes
-                        // TrimEnd strip trailing white space.
+                        // Name minus one is the zero-based preset index.
                         Int32 currentSwitch = Convert.ToInt16(currentTB.Name) - 1;
                         if (currentSwitch < 32)
                         {
@@ -335,15 +332,14 @@ namespace ralsatro
                             // only presets 1 to 32 are read and the other boxes keep their current
                             // text. Preset 5 has currentSwitch 4 and record 16+2 = 18, so it
                             // starts at 18*77+9 = 1395.
-                            currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (32 * (currentSwitch % 2)), 32), 16).TrimEnd(new char[0]);
+                            currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (32 * (currentSwitch % 2)), 32), 16).TrimEnd();
                         }
                     }
                 }
                 else if (GlobalClass.LengtePresets == 10)
                 {
-                    foreach (TextBox ctrl in pnlTeksten.Controls.OfType<TextBox>())
+                    foreach (TextBox currentTB in pnlTeksten.Controls.OfType<TextBox>())
                     {
-                        var currentTB = ctrl;
                         Int32 currentSwitch = Convert.ToInt16(currentTB.Name) - 1;
 
                         if (currentSwitch < 46)
@@ -352,22 +348,21 @@ namespace ralsatro
                             // Three 10-character names use 60 of a record's 64 hex characters, and
                             // presets 1 to 46 are read. Preset 5 has set 1 and slot 1, so it
                             // starts at 17*77+9+20 = 1338.
-                            currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (20 * (currentSwitch % 3)), 20), 10).TrimEnd(new char[0]);
+                            currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (20 * (currentSwitch % 3)), 20), 10).TrimEnd();
                         }
                     }
                 }
                 else
                 {
-                    foreach (TextBox ctrl in pnlTeksten.Controls.OfType<TextBox>())
+                    foreach (TextBox currentTB in pnlTeksten.Controls.OfType<TextBox>())
                     {
-                        var currentTB = ctrl;
                         Int32 currentSwitch = Convert.ToInt16(currentTB.Name) - 1;
 
                         Int32 switchSet = currentSwitch / 4;
                         // Four 8-character names fill each record exactly, so all 64 presets come
                         // from records 16 to 31. Preset 5 has set 1 and slot 0, so it starts at
                         // 17*77+9 = 1318.
-                        currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (16 * (currentSwitch % 4)), 16), 8).TrimEnd(new char[0]);
+                        currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (16 * (currentSwitch % 4)), 16), 8).TrimEnd();
                     }
                 }
                 changePresets();
@@ -385,28 +380,28 @@ namespace ralsatro
 
 
                 //Button Name 
-                txtNameBtn01.Text = hexNaarString(data.Substring(856, 16), 8).TrimEnd(new char[0]);
+                txtNameBtn01.Text = hexNaarString(data.Substring(856, 16), 8).TrimEnd();
                 // Button names sit four to a record in records 11 to 15, each 16 hex characters
                 // for 8 characters. For example, 856 is 11*77+9 and 933 is 12*77+9.
-                txtNameBtn02.Text = hexNaarString(data.Substring(872, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn03.Text = hexNaarString(data.Substring(888, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn04.Text = hexNaarString(data.Substring(904, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn05.Text = hexNaarString(data.Substring(933, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn06.Text = hexNaarString(data.Substring(949, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn07.Text = hexNaarString(data.Substring(965, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn08.Text = hexNaarString(data.Substring(981, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn09.Text = hexNaarString(data.Substring(1010, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn10.Text = hexNaarString(data.Substring(1026, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn11.Text = hexNaarString(data.Substring(1042, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn12.Text = hexNaarString(data.Substring(1058, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn13.Text = hexNaarString(data.Substring(1087, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn14.Text = hexNaarString(data.Substring(1103, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn15.Text = hexNaarString(data.Substring(1119, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn16.Text = hexNaarString(data.Substring(1135, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn17.Text = hexNaarString(data.Substring(1164, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn18.Text = hexNaarString(data.Substring(1180, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn19.Text = hexNaarString(data.Substring(1196, 16), 8).TrimEnd(new char[0]);
-                txtNameBtn20.Text = hexNaarString(data.Substring(1212, 16), 8).TrimEnd(new char[0]);
+                txtNameBtn02.Text = hexNaarString(data.Substring(872, 16), 8).TrimEnd();
+                txtNameBtn03.Text = hexNaarString(data.Substring(888, 16), 8).TrimEnd();
+                txtNameBtn04.Text = hexNaarString(data.Substring(904, 16), 8).TrimEnd();
+                txtNameBtn05.Text = hexNaarString(data.Substring(933, 16), 8).TrimEnd();
+                txtNameBtn06.Text = hexNaarString(data.Substring(949, 16), 8).TrimEnd();
+                txtNameBtn07.Text = hexNaarString(data.Substring(965, 16), 8).TrimEnd();
+                txtNameBtn08.Text = hexNaarString(data.Substring(981, 16), 8).TrimEnd();
+                txtNameBtn09.Text = hexNaarString(data.Substring(1010, 16), 8).TrimEnd();
+                txtNameBtn10.Text = hexNaarString(data.Substring(1026, 16), 8).TrimEnd();
+                txtNameBtn11.Text = hexNaarString(data.Substring(1042, 16), 8).TrimEnd();
+                txtNameBtn12.Text = hexNaarString(data.Substring(1058, 16), 8).TrimEnd();
+                txtNameBtn13.Text = hexNaarString(data.Substring(1087, 16), 8).TrimEnd();
+                txtNameBtn14.Text = hexNaarString(data.Substring(1103, 16), 8).TrimEnd();
+                txtNameBtn15.Text = hexNaarString(data.Substring(1119, 16), 8).TrimEnd();
+                txtNameBtn16.Text = hexNaarString(data.Substring(1135, 16), 8).TrimEnd();
+                txtNameBtn17.Text = hexNaarString(data.Substring(1164, 16), 8).TrimEnd();
+                txtNameBtn18.Text = hexNaarString(data.Substring(1180, 16), 8).TrimEnd();
+                txtNameBtn19.Text = hexNaarString(data.Substring(1196, 16), 8).TrimEnd();
+                txtNameBtn20.Text = hexNaarString(data.Substring(1212, 16), 8).TrimEnd();
 
 
                 for (Int32 b = 0; b < 10; b++)
@@ -480,7 +475,7 @@ namespace ralsatro
                         // the control name, 01 to 20. Every ComboBox in the tree must therefore
                         // end in two digits, or ToInt16 throws and the remaining controls of that
                         // container are skipped.
-                        string sBank = cb.Name.Substring((cb.Name).Length - 2, 2);
+                        string sBank = cb.Name.Substring(cb.Name.Length - 2, 2);
                         if (System.Convert.ToInt16(sBank) == knop)
                         {
                             if (cb.Name.Substring(0, 8) == "cmbType1")
@@ -492,18 +487,15 @@ namespace ralsatro
                             }
                             else if (cb.Name.Substring(0, 8) == "cmbType2")
                             {
-                                Int32 index = Convert.ToInt32(dataKnop[knop].Substring(6, 2), 16);
-                                cb.SelectedIndex = index;
+                                cb.SelectedIndex = Convert.ToInt32(dataKnop[knop].Substring(6, 2), 16);
                             }
                             else if (cb.Name.Substring(0, 8) == "cmbType3")
                             {
-                                Int32 index = Convert.ToInt32(dataKnop[knop].Substring(12, 2), 16);
-                                cb.SelectedIndex = index;
+                                cb.SelectedIndex = Convert.ToInt32(dataKnop[knop].Substring(12, 2), 16);
                             }
                             else if (cb.Name.Substring(0, 8) == "cmbType4")
                             {
-                                Int32 index = Convert.ToInt32(dataKnop[knop].Substring(18, 2), 16);
-                                cb.SelectedIndex = index;
+                                cb.SelectedIndex = Convert.ToInt32(dataKnop[knop].Substring(18, 2), 16);
                             }
                         }
                     }
@@ -527,7 +519,7 @@ namespace ralsatro
                     if (cont is NumericUpDown)
                     {
                         NumericUpDown cb = cont as NumericUpDown;
-                        string sBank = cb.Name.Substring((cb.Name).Length - 2, 2);
+                        string sBank = cb.Name.Substring(cb.Name.Length - 2, 2);
                         if (System.Convert.ToInt16(sBank) == knop)
                         {
                             if (cb.Name.Substring(0, 6) == "numCC1")
@@ -586,7 +578,7 @@ namespace ralsatro
                     if (cont is NumericUpDown)
                     {
                         NumericUpDown cb = cont as NumericUpDown;
-                        string sBank = cb.Name.Substring((cb.Name).Length - 2, 2);
+                        string sBank = cb.Name.Substring(cb.Name.Length - 2, 2);
                         // Here knop is zero-based, 0 to 7, while the name suffix runs 01 to 08.
                         // Pair 3 (knop 2) reads its CC at 8 and its value at 10.
                         if (System.Convert.ToInt16(sBank) == (knop + 1))
@@ -621,7 +613,7 @@ namespace ralsatro
                     if (cont is CheckBox)
                     {
                         CheckBox cb = cont as CheckBox;
-                        string sBank = cb.Name.Substring((cb.Name).Length - 2, 2);
+                        string sBank = cb.Name.Substring(cb.Name.Length - 2, 2);
                         if (System.Convert.ToInt16(sBank) == knop)
                         {
                             if (cb.Name.Substring(0, 9) == "chkGlobal")
@@ -672,7 +664,7 @@ namespace ralsatro
                     if (cont is ComboBox)
                     {
                         ComboBox cb = cont as ComboBox;
-                        string sBank = cb.Name.Substring((cb.Name).Length - 2, 2);
+                        string sBank = cb.Name.Substring(cb.Name.Length - 2, 2);
                         if (System.Convert.ToInt16(sBank) == knop)
                         {
                             if (cb.Name.Substring(0, 8) == "cmbGroup")
@@ -703,7 +695,7 @@ namespace ralsatro
                     if (cont is ComboBox)
                     {
                         ComboBox cb = cont as ComboBox;
-                        string sBank = cb.Name.Substring((cb.Name).Length - 2, 2);
+                        string sBank = cb.Name.Substring(cb.Name.Length - 2, 2);
                         if (System.Convert.ToInt16(sBank) == knop)
                         {
                             if (cb.Name.Substring(0, 8) == "cmbPress")
