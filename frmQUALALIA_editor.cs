@@ -324,15 +324,15 @@ namespace ralsatro
                     {
                         // Text box names are the bare preset numbers given in vulTabPresets, so
                         // Name minus one is the zero-based preset index.
-                        Int32 currentSwitch = Convert.ToInt16(currentTB.Name) - 1;
-                        if (currentSwitch < 32)
+                        Int32 currentPreset = Convert.ToInt16(currentTB.Name) - 1;
+                        if (currentPreset < 32)
                         {
-                            Int32 switchSet = currentSwitch / 2;
+                            Int32 presetSet = currentPreset / 2;
                             // Two 16-character names share the 64 hex characters of one record, so
                             // only presets 1 to 32 are read and the other boxes keep their current
-                            // text. Preset 5 has currentSwitch 4 and record 16+2 = 18, so it
+                            // text. Preset 5 has currentPreset 4 and record 16+2 = 18, so it
                             // starts at 18*77+9 = 1395.
-                            currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (32 * (currentSwitch % 2)), 32), 16).TrimEnd();
+                            currentTB.Text = hexNaarString(data.Substring(((presetSet + 16) * 77) + 9 + (32 * (currentPreset % 2)), 32), 16).TrimEnd();
                         }
                     }
                 }
@@ -340,15 +340,15 @@ namespace ralsatro
                 {
                     foreach (TextBox currentTB in pnlTeksten.Controls.OfType<TextBox>())
                     {
-                        Int32 currentSwitch = Convert.ToInt16(currentTB.Name) - 1;
+                        Int32 currentPreset = Convert.ToInt16(currentTB.Name) - 1;
 
-                        if (currentSwitch < 46)
+                        if (currentPreset < 46)
                         {
-                            Int32 switchSet = currentSwitch / 3;
+                            Int32 presetSet = currentPreset / 3;
                             // Three 10-character names use 60 of a record's 64 hex characters, and
                             // presets 1 to 46 are read. Preset 5 has set 1 and slot 1, so it
                             // starts at 17*77+9+20 = 1338.
-                            currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (20 * (currentSwitch % 3)), 20), 10).TrimEnd();
+                            currentTB.Text = hexNaarString(data.Substring(((presetSet + 16) * 77) + 9 + (20 * (currentPreset % 3)), 20), 10).TrimEnd();
                         }
                     }
                 }
@@ -356,13 +356,13 @@ namespace ralsatro
                 {
                     foreach (TextBox currentTB in pnlTeksten.Controls.OfType<TextBox>())
                     {
-                        Int32 currentSwitch = Convert.ToInt16(currentTB.Name) - 1;
+                        Int32 currentPreset = Convert.ToInt16(currentTB.Name) - 1;
 
-                        Int32 switchSet = currentSwitch / 4;
+                        Int32 presetSet = currentPreset / 4;
                         // Four 8-character names fill each record exactly, so all 64 presets come
                         // from records 16 to 31. Preset 5 has set 1 and slot 0, so it starts at
                         // 17*77+9 = 1318.
-                        currentTB.Text = hexNaarString(data.Substring(((switchSet + 16) * 77) + 9 + (16 * (currentSwitch % 4)), 16), 8).TrimEnd();
+                        currentTB.Text = hexNaarString(data.Substring(((presetSet + 16) * 77) + 9 + (16 * (currentPreset % 4)), 16), 8).TrimEnd();
                     }
                 }
                 changePresets();
