@@ -4,7 +4,6 @@ namespace ralsatro
 {
     partial class frmQUALALIA_editor
     {
-        #region private void InitializeComponentPart5(){}
         /// <summary>
         /// Sets properties only, so every control here must already exist before this runs.
         /// </summary>
@@ -1359,8 +1358,6 @@ namespace ralsatro
             // 
             this.cmbType4Btn13.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         }
-
-        #endregion
     }
 }
 

@@ -11,7 +11,7 @@ namespace ralsatro
 
 
         /// <summary>
-        /// Lays out switch panels 12, 14 and 15; values 0-127, channels 1-16.
+        /// Lays out switch panels 12 to 15; values 0-127, channels 1-16.
         /// </summary>
         private void InitializeComponentPart6()
         {

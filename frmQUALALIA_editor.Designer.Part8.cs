@@ -6,7 +6,6 @@ using System.Drawing;
 namespace ralsatro {
     public partial class frmQUALALIA_editor : System.Windows.Forms.Form {
 
-        #region MANAGED CODE -----------------------------------------------------------
         #region Windows Form Designer generated code
         /// <summary>
         /// Runs last; its EndInit and ResumeLayout calls finish the whole form's layout.
@@ -841,7 +840,6 @@ namespace ralsatro {
             this.grpControls.ResumeLayout(false);
             this.ResumeLayout(false);
         }
-        #endregion
         #endregion
     }
 }
